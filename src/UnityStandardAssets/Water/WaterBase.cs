@@ -1,0 +1,10 @@
+using UnityEngine;
+
+
+namespace UnityStandardAssets.Water
+{
+    [ExecuteInEditMode]
+    public class WaterBase : MonoBehaviour
+    {
+    }
+}
